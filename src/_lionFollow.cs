@@ -39,8 +39,7 @@ public class _lionFollow : MonoBehaviour {
 				fTrackingValue += Time.deltaTime*1*(1f/7f);
 				myTransform.position = Vector3.Lerp(myTransform.position,target.transform.position, fTrackingValue);
 			}	
-			// At exactly distanceAttack neither branch runs.
-			if (Vector3.Distance(transform.position, player.position) < distanceAttack){
+			if (Vector3.Distance(transform.position, player.position) <= distanceAttack){
 				moveSpeed = 0;
 				if (__Book1_3_Gladiators.glad_On == false){
 					target.animation.CrossFade("idle");
