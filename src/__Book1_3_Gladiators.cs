@@ -1,0 +1,4 @@
+public class __Book1_3_Gladiators {
+
+	public static bool glad_On;
+}
