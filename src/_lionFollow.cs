@@ -36,7 +36,7 @@ public class _lionFollow : MonoBehaviour {
 				float fTrackingValue = 0;
 				// Restarts at zero every frame, so each frame the lion covers deltaTime/7 of the
 				// remaining gap. At 60 fps that is about 0.24% per frame, slowing as it nears.
-				fTrackingValue += Time.deltaTime*1*(1f/7f);
+				fTrackingValue += Time.deltaTime*(1f/7f);
 				myTransform.position = Vector3.Lerp(myTransform.position,target.transform.position, fTrackingValue);
 			}	
 			if (Vector3.Distance(transform.position, player.position) <= distanceAttack){
